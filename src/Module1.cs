@@ -13,10 +13,10 @@ namespace ipStore
             Console.WriteLine("");
             try
             {
-                WebClient IP = new WebClient();
+                WebClient client = new WebClient();
                 // DownloadFile writes to a relative path, so the file lands in the current working
                 // directory, not necessarily beside the executable.
-                IP.DownloadFile("http://hoststore.example/ServerIP.txt", "ipStore.ip");
+                client.DownloadFile("http://hoststore.example/ServerIP.txt", "ipStore.ip");
                 Console.WriteLine("Host IP obtained: ");
 
                 StreamReader sr = new StreamReader("ipStore.ip");
